@@ -1,0 +1,20 @@
+using System;
+using MathNet.Numerics;
+
+namespace Quantum_Computer_Simulator_v1
+
+{
+    /// <summary>
+    /// Single-qubit minus state with amplitudes 0.7071 and -0.7071, giving each outcome probability
+    /// 0.5.
+    /// </summary>
+    class MinusState : QuantumState
+    {
+        public MinusState() : base(1)
+        {
+            Amplitudes[0] = new Complex32((float)(1/Math.Sqrt(2)),0);
+            Amplitudes[1] = new Complex32((float)(-1 / Math.Sqrt(2)), 0);
+
+        }
+    }
+}
