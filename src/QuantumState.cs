@@ -33,8 +33,6 @@ namespace Quantum_Computer_Simulator_v1
         /// </summary>
         public bool[] Measure()
         {
-            // A new Random per call is time-seeded, so calls made close together can return the
-            // same outcome.
             Random rand = new Random();
             double measure = rand.NextDouble();
             double probBin = 0;
