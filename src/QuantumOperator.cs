@@ -31,8 +31,9 @@ namespace Quantum_Computer_Simulator_v1
 
         public static QuantumOperator operator ^(QuantumOperator leftQuantumOperator, QuantumOperator rightQuantumOperator)
         {
-            // Always returns null, so callers must not use the result.
-            return null;
+            QuantumOperator outputOperator = new QuantumOperator(leftQuantumOperator.NumOfQubits + rightQuantumOperator.NumOfQubits);
+            outputOperator.Matrix = leftQuantumOperator.Matrix.KroneckerProduct(rightQuantumOperator.Matrix);
+            return outputOperator;
         }
     }
 }

@@ -48,6 +48,14 @@ namespace Quantum_Computer_Simulator_v1.Tests
         }
 
         [Fact]
+        public void JoinedGateActsWithTheLeftGateOnTheMostSignificantQubit()
+        {
+            QuantumState state = (new PauliX() ^ new PauliZ()) * new QuantumState(2);
+
+            AssertAmplitudes(state, Complex32.Zero, Complex32.Zero, Complex32.One, Complex32.Zero);
+        }
+
+        [Fact]
         public void MeasuringABasisStateGivesItsIndexLeastSignificantBitFirst()
         {
             var state = new QuantumState(2);
