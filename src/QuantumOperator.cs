@@ -25,7 +25,7 @@ namespace Quantum_Computer_Simulator_v1
         {
             NumOfQubits = numOfQubits;
             // Math.Pow returns a double that is truncated here; n = 3 gives 8.
-            matrixSize = (int)Math.Pow(2, (double)numOfQubits);
+            matrixSize = (int)Math.Pow(2, numOfQubits);
             Matrix = new DenseMatrix(matrixSize);
         }
 

@@ -20,7 +20,7 @@ namespace Quantum_Computer_Simulator_v1
         public QuantumState(int numOfQubits)
         {
             NumOfQubits = numOfQubits;
-            numOfAmplitudes = (int)Math.Pow(2,(double)numOfQubits);
+            numOfAmplitudes = (int)Math.Pow(2,numOfQubits);
             Amplitudes = new DenseVector(numOfAmplitudes);
             // A fresh vector is all zeros; this sets amplitude 1 on the first basis state so the
             // state is normalised.
